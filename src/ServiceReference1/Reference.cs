@@ -248,6 +248,40 @@ namespace welraLix.ServiceReference1 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLastVersionNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetLastVersionNoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
+        public welraLix.ServiceReference1.AuthHeader AuthHeader;
+        
+        public GetLastVersionNoRequest() {
+        }
+        
+        public GetLastVersionNoRequest(welraLix.ServiceReference1.AuthHeader AuthHeader) {
+            this.AuthHeader = AuthHeader;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLastVersionNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetLastVersionNoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string[] GetLastVersionNoResult;
+        
+        public GetLastVersionNoResponse() {
+        }
+        
+        public GetLastVersionNoResponse(string[] GetLastVersionNoResult) {
+            this.GetLastVersionNoResult = GetLastVersionNoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="IsPrjNoExist", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -269,6 +303,23 @@ namespace welraLix.ServiceReference1 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IsPrjNoExistResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class IsPrjNoExistResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string IsPrjNoExistResult;
+        
+        public IsPrjNoExistResponse() {
+        }
+        
+        public IsPrjNoExistResponse(string IsPrjNoExistResult) {
+            this.IsPrjNoExistResult = IsPrjNoExistResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTbFileUploadSect", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -286,6 +337,23 @@ namespace welraLix.ServiceReference1 {
         public GetTbFileUploadSectRequest(welraLix.ServiceReference1.AuthHeader AuthHeader, string caSN) {
             this.AuthHeader = AuthHeader;
             this.caSN = caSN;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTbFileUploadSectResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetTbFileUploadSectResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public welraLix.ServiceReference1.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult;
+        
+        public GetTbFileUploadSectResponse() {
+        }
+        
+        public GetTbFileUploadSectResponse(welraLix.ServiceReference1.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult) {
+            this.GetTbFileUploadSectResult = GetTbFileUploadSectResult;
         }
     }
     
