@@ -11,12 +11,12 @@ namespace welraLix.Tests
         private const string SampleHash = "dd50115d39bba1505e6a8d0220c89e9c";
         private readonly AuthHeader auth = new AuthHeader { Username = "tester", Password = "secret" };
 
-        private static T Call<T>(Func<RemoteFileUploadSoapClient, T> job)
+        private static T Call<T>(Func<RemoteFileUploadSoapClient, T> operation)
         {
             var client = new RemoteFileUploadSoapClient();
             try
             {
-                return job(client);
+                return operation(client);
             }
             finally
             {
